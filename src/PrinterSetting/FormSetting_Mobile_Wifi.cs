@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 using BRITETO.Printer;
 
@@ -278,14 +279,10 @@ namespace BRITETO.PrinterSetting
                 return;
 
             List<string> written = new List<string> {"WifiState", "WifiMod"};
-            foreach (string item in sta ? StaItems : ApItems)
-            {
-                if (this.items[item].Enabled)
-                    written.Add(item);
-            }
+            written.AddRange((sta ? StaItems : ApItems).Where(item => this.items[item].Enabled));
             foreach (string item in written)
             {
-                if (!this.port.Set(item, this.ItemValue(this.items[item])))
+                if (!this.port.Set(item, ItemValue(this.items[item])))
                 {
                     this.ShowMessage(GlobalLangVar.SCmn_ResourceMine_SettingsFailure);
                     return;
@@ -351,8 +348,8 @@ namespace BRITETO.PrinterSetting
                     this.macBoxes[i].Text = value.Substring(i * 2, 2);
                 return true;
             }
-            ComboBox list = this.items[item] as ComboBox;
-            if (list == null || list.DropDownStyle != ComboBoxStyle.DropDownList)
+            ComboBox list = IndexList(this.items[item]);
+            if (list == null)
             {
                 this.items[item].Text = value;
                 return true;
@@ -364,12 +361,17 @@ namespace BRITETO.PrinterSetting
             return true;
         }
 
-        private string ItemValue(Control control)
+        private static string ItemValue(Control control)
+        {
+            ComboBox list = IndexList(control);
+            return list != null ? list.SelectedIndex.ToString(CultureInfo.InvariantCulture) : control.Text;
+        }
+
+        /// <summary>The control as a list whose item the printer knows by its index, or null where it knows the text.</summary>
+        private static ComboBox IndexList(Control control)
         {
             ComboBox list = control as ComboBox;
-            if (list != null && list.DropDownStyle == ComboBoxStyle.DropDownList)
-                return list.SelectedIndex.ToString(CultureInfo.InvariantCulture);
-            return control.Text;
+            return list != null && list.DropDownStyle == ComboBoxStyle.DropDownList ? list : null;
         }
 
         /// <summary>An enabled box must hold an address (four numbers 0 to 255, dot-separated); else the message shows.</summary>
