@@ -173,15 +173,22 @@ namespace BRITETO.PrinterSetting
             foreach (string network in networks.Split(new char[] {';'}, StringSplitOptions.RemoveEmptyEntries))
             {
                 int comma = network.LastIndexOf(',');
-                this.scannedAuth.Add(int.Parse(network.Substring(comma + 1)));
+                int auth;
+                if (comma < 0 || !int.TryParse(network.Substring(comma + 1), out auth))
+                {
+                    comma = network.Length;
+                    auth = -1;
+                }
+                this.scannedAuth.Add(auth);
                 this.comboBox1.Items.Add(network.Substring(0, comma));
             }
         }
 
         private void comboBox1_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (this.comboBox1.SelectedIndex >= 0)
-                this.cmbWifiStaWifiAuth.SelectedIndex = this.scannedAuth[this.comboBox1.SelectedIndex];
+            int auth = this.comboBox1.SelectedIndex >= 0 ? this.scannedAuth[this.comboBox1.SelectedIndex] : -1;
+            if (auth >= 0 && auth < this.cmbWifiStaWifiAuth.Items.Count)
+                this.cmbWifiStaWifiAuth.SelectedIndex = auth;
         }
 
         private void btnGet_Click(object sender, EventArgs e)

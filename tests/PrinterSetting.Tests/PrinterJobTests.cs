@@ -191,14 +191,18 @@ namespace BRITETO.PrinterSetting.Tests
         [Fact]
         public void ScanListsTheNetworksAndPickingOneSelectsItsAuth()
         {
-            using (Window window = new Window("Office,2", "Guest, free,0", "Lab,1"))
+            using (Window window = new Window("Office,2", "Guest, free,0", "Lab,1", "Home,3", "Cafe"))
             {
                 Assert.Empty(window.Click("button1"));
                 ComboBox networks = window.Find<ComboBox>("comboBox1");
-                Assert.Equal(new object[] {"Office", "Guest, free", "Lab"}, networks.Items.Cast<object>());
+                Assert.Equal(new object[] {"Office", "Guest, free", "Lab", "Home", "Cafe"}, networks.Items.Cast<object>());
                 networks.SelectedIndex = 0;
                 Assert.Equal(2, window.Find<ComboBox>("cmbWifiStaWifiAuth").SelectedIndex);
                 networks.SelectedIndex = 2;
+                Assert.Equal(1, window.Find<ComboBox>("cmbWifiStaWifiAuth").SelectedIndex);
+                // an auth that the list lacks, or none, leaves the auth as it was
+                networks.SelectedIndex = 3;
+                networks.SelectedIndex = 4;
                 Assert.Equal(1, window.Find<ComboBox>("cmbWifiStaWifiAuth").SelectedIndex);
             }
         }
