@@ -243,7 +243,7 @@ namespace BRITETO.PrinterSetting
             resources.ApplyResources(this.chkWifiStaWifiPwdShowIs, "chkWifiStaWifiPwdShowIs");
             this.chkWifiStaWifiPwdShowIs.Name = "chkWifiStaWifiPwdShowIs";
             this.chkWifiStaWifiPwdShowIs.UseVisualStyleBackColor = true;
-            this.chkWifiStaWifiPwdShowIs.CheckedChanged += new System.EventHandler(this.checkBox1_CheckedChanged);
+            this.chkWifiStaWifiPwdShowIs.CheckedChanged += new System.EventHandler(this.chkWifiStaWifiPwdShowIs_CheckedChanged);
             // 
             // lblWifiStaWifiDhcp
             // 
@@ -264,7 +264,7 @@ namespace BRITETO.PrinterSetting
             // 
             resources.ApplyResources(this.txtWifiStaWifiPwd, "txtWifiStaWifiPwd");
             this.txtWifiStaWifiPwd.Name = "txtWifiStaWifiPwd";
-            this.txtWifiStaWifiPwd.KeyPress += new KeyPressEventHandler(this.textBox7_KeyPress);
+            this.txtWifiStaWifiPwd.KeyPress += new KeyPressEventHandler(this.CheckAscii);
             // 
             // lblWifiStaWifiPwd
             // 
@@ -404,13 +404,13 @@ namespace BRITETO.PrinterSetting
             resources.ApplyResources(this.chkWifiApWifiPwdShowIs, "chkWifiApWifiPwdShowIs");
             this.chkWifiApWifiPwdShowIs.Name = "chkWifiApWifiPwdShowIs";
             this.chkWifiApWifiPwdShowIs.UseVisualStyleBackColor = true;
-            this.chkWifiApWifiPwdShowIs.CheckedChanged += new System.EventHandler(this.checkBox2_CheckedChanged);
+            this.chkWifiApWifiPwdShowIs.CheckedChanged += new System.EventHandler(this.chkWifiApWifiPwdShowIs_CheckedChanged);
             // 
             // txtWifiApWifiPwd
             // 
             resources.ApplyResources(this.txtWifiApWifiPwd, "txtWifiApWifiPwd");
             this.txtWifiApWifiPwd.Name = "txtWifiApWifiPwd";
-            this.txtWifiApWifiPwd.KeyPress += new KeyPressEventHandler(this.textBox7_KeyPress);
+            this.txtWifiApWifiPwd.KeyPress += new KeyPressEventHandler(this.CheckAscii);
             // 
             // lblWifiApWifiPwd
             // 
@@ -421,7 +421,7 @@ namespace BRITETO.PrinterSetting
             // 
             resources.ApplyResources(this.txtWifiApWifiName, "txtWifiApWifiName");
             this.txtWifiApWifiName.Name = "txtWifiApWifiName";
-            this.txtWifiApWifiName.KeyPress += new KeyPressEventHandler(this.textBox7_KeyPress);
+            this.txtWifiApWifiName.KeyPress += new KeyPressEventHandler(this.CheckAscii);
             // 
             // lblWifiApWifiName
             // 
@@ -696,7 +696,7 @@ namespace BRITETO.PrinterSetting
             this.MinimizeBox = false;
             this.Name = "FormSetting_Mobile_Wifi";
             this.ShowIcon = false;
-            this.Load += new System.EventHandler(this.FormSetting_TP_Wifi_Load);
+            this.Load += new System.EventHandler(this.FormSetting_Mobile_Wifi_Load);
             this.pnlSta.ResumeLayout(false);
             this.pnlSta.PerformLayout();
             this.pnlAp.ResumeLayout(false);

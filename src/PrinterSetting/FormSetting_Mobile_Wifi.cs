@@ -59,7 +59,7 @@ namespace BRITETO.PrinterSetting
             };
         }
 
-        private void FormSetting_TP_Wifi_Load(object sender, EventArgs e)
+        private void FormSetting_Mobile_Wifi_Load(object sender, EventArgs e)
         {
             string[] auths = {"OPEN", "WPA-PSK", "WPA2-PSK"};
             this.cmbWifiState.Items.AddRange(new object[] {"OFF", "ON"});
@@ -119,17 +119,17 @@ namespace BRITETO.PrinterSetting
             this.cmbWifiApWifiNeedPwd_SelectedIndexChanged(sender, e);
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void chkWifiStaWifiPwdShowIs_CheckedChanged(object sender, EventArgs e)
         {
             this.txtWifiStaWifiPwd.PasswordChar = this.chkWifiStaWifiPwdShowIs.Checked ? '\0' : '*';
         }
 
-        private void checkBox2_CheckedChanged(object sender, EventArgs e)
+        private void chkWifiApWifiPwdShowIs_CheckedChanged(object sender, EventArgs e)
         {
             this.txtWifiApWifiPwd.PasswordChar = this.chkWifiApWifiPwdShowIs.Checked ? '\0' : '*';
         }
 
-        private void textBox7_KeyPress(object sender, KeyPressEventArgs e)
+        private void CheckAscii(object sender, KeyPressEventArgs e)
         {
             e.Handled = !(e.KeyChar == '\b' || (e.KeyChar >= ' ' && e.KeyChar <= '~'));
         }
