@@ -351,7 +351,7 @@ namespace BRITETO.PrinterSetting
             {
                 if (value.Length != 12)
                     return false;
-                for (int i = 0; i < 6; i++)
+                for (int i = 0; i < this.macBoxes.Length; i++)
                     this.macBoxes[i].Text = value.Substring(i * 2, 2);
                 return true;
             }
